@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppSystem.Collections.Generic;
 using ST.Save.ApplicationBusinessRules;
 using ST.Save.ApplicationBusinessRules.GatewayInterface;
 using Xunit;
@@ -34,5 +35,7 @@ public class SaveFileTests
     {
         var notACache = new IStageDataCache(new CurrentSaveData().Pointer);
         Assert.Throws<Il2CppException>(() => notACache.Update("slot1.sav"));
+        var cache = new MultipleStageDataCache(new List<IStageDataCache>());
+        Assert.Throws<Il2CppException>(() => new IPermanentStageData(cache.Pointer).Update("slot1.sav"));
     }
 }
