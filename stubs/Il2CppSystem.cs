@@ -112,9 +112,10 @@ namespace Il2CppSystem.Collections.Generic
         {
             var native = NativeRuntime.ToNative(key);
             var count = Count;
+            var keys = NativeRuntime.GetField(Pointer, "_keys");
             for (var i = 0; i < count; i++)
             {
-                if (NativeRuntime.SameKey(NativeRuntime.Element(NativeRuntime.GetField(Pointer, "_keys"), i), native))
+                if (NativeRuntime.SameKey(NativeRuntime.Element(keys, i), native))
                     return i;
             }
             return -1;
