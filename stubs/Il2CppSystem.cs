@@ -110,6 +110,8 @@ namespace Il2CppSystem.Collections.Generic
 
         private int IndexOf(TKey key)
         {
+            if (key == null)
+                throw new ArgumentNullException(nameof(key));
             var native = NativeRuntime.ToNative(key);
             var count = Count;
             var keys = NativeRuntime.GetField(Pointer, "_keys");

@@ -46,6 +46,8 @@ public class ConcreteProxyTests
         UniqueId.AllGuids = all;
         Assert.Equal(1, UniqueId.AllGuids.Count);
         Assert.Equal(uniqueId.Pointer, UniqueId.AllGuids["guid-1"].Pointer);
+        // An id not yet set is no key, as in the game's own dictionary.
+        Assert.Throws<ArgumentNullException>(() => all.Add(new UniqueId().Id, uniqueId));
     }
 
     [Fact]
