@@ -32,8 +32,7 @@ public class BaseStageSaver : MonoBehaviour
         // Receives any exception thrown natively; RaiseExceptionIfNecessary rethrows it as a
         // managed exception after the call.
         IntPtr intPtr = default(IntPtr);
-        void* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -26,7 +26,7 @@ namespace ST.Save.ApplicationBusinessRules
 			// Unlike this, loadSlotData goes through the non-throwing conversion, so a null value
 			// is passed on as a null pointer.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(loadSlotData);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveMenuData.NativeMethodInfoPtr_SaveMenuData_Public_Abstract_Virtual_New_Void_String_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveMenuData.NativeMethodInfoPtr_SaveMenuData_Public_Abstract_Virtual_New_Void_String_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
