@@ -28,15 +28,15 @@ public class CurrentSaveData : Il2CppSystem.Object
         {
             // Reads the stored field directly at its native offset rather than calling
             // GetCurrentSaveFile.
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveFileName));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+            IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveFileName);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the write barrier so the native garbage collector tracks the
             // new string reference; a plain pointer write would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveFileName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SaveFileName), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -54,7 +54,7 @@ public class CurrentSaveData : Il2CppSystem.Object
         // The native call takes its arguments as an array of pointers; here it is a single slot
         // holding the converted native string.
         void** obj = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(saveFileName).ToPointer() };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

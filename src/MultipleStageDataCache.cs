@@ -14,7 +14,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 		{
 			// The field is read by its runtime offset, so the layout must match the loaded
 			// assembly; the offset comes from the static constructor's lookup.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageDataCaches));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageDataCaches);
 			nint intPtr3 = *(nint*)intPtr;
 			List<IStageDataCache> result;
 			// A zero slot means the managed field is null, so no wrapper is built around it.
@@ -24,7 +24,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 			}
 			else
 			{
-				result = new List<IStageDataCache>((IntPtr)intPtr3);
+				result = new List<IStageDataCache>(intPtr3);
 			}
 			return result;
 		}
@@ -34,7 +34,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 			// Writing through the write barrier keeps the runtime's garbage collector aware of the
 			// new reference; a plain pointer store could let the list be collected while still
 			// referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageDataCaches)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageDataCaches), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -60,7 +60,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stageDataCaches);
 		// The object is allocated first by the chained constructor, then the native constructor
 		// runs on it so its own field setup happens.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_IStageDataCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_IStageDataCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		// Any exception thrown inside the runtime comes back through exc and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -89,7 +89,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
 		intPtr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(stageId);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -101,7 +101,7 @@ public class MultipleStageDataCache : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAll_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAll_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

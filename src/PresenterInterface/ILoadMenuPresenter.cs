@@ -24,7 +24,7 @@ public class ILoadMenuPresenter : Il2CppObjectBase
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(loadMenuData);
 		// The method is looked up on the actual object first, so the implementing class's Show
 		// runs rather than the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_IEnumerable_1_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_IEnumerable_1_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
