@@ -50,12 +50,12 @@ public class CurrentSaveData : Il2CppSystem.Object
     public unsafe void SetSaveFile(string saveFileName)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // The native call takes its arguments as an array of pointers; here it is a single slot
         // holding the converted native string.
         void** obj = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(saveFileName).ToPointer() };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(7)]

@@ -19,15 +19,15 @@ namespace ST.Save.ApplicationBusinessRules
 		public unsafe virtual void SaveMenuData(string fileName, LoadSlotData loadSlotData)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			// Argument order must match the native signature: file name first, slot data second.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
 			// Unlike this, loadSlotData goes through the non-throwing conversion, so a null value
 			// is passed on as a null pointer.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(loadSlotData);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveMenuData.NativeMethodInfoPtr_SaveMenuData_Public_Abstract_Virtual_New_Void_String_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveMenuData.NativeMethodInfoPtr_SaveMenuData_Public_Abstract_Virtual_New_Void_String_LoadSlotData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ISaveMenuData()

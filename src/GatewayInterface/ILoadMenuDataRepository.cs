@@ -30,13 +30,13 @@ public class ILoadMenuDataRepository : Il2CppObjectBase
 	{
 		// Throws on a null native pointer before any invoke is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default(nint);
+		nint exc = default(nint);
 		// The virtual method is looked up on the actual native object, so an implementing class's
 		// override runs rather than the abstract interface slot.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ExistsAnyLoadData_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ExistsAnyLoadData_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Converts a native exception into a managed one; it must run before the result is
 		// unboxed, since the result is not valid after a failed call.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed boolean, so it is unboxed and read as a bool.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

@@ -20,14 +20,14 @@ namespace ST.Save.FrameWorks_Drivers
 		public unsafe virtual void Initialize(string saveFilePath)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(saveFilePath);
 			// The method is resolved on the object's runtime class each call, so the native
 			// override runs rather than the abstract slot.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveDataInitializer.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			// A native exception is written into intPtr and rethrown here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveDataInitializer.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			// A native exception is written into exc and rethrown here as a managed exception.
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ISaveDataInitializer()
