@@ -31,7 +31,7 @@ public class StageData : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneNames);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// A zero native pointer maps to null rather than to a wrapper around nothing.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				return new Il2CppStringArray(intPtr2);
 			}
@@ -66,7 +66,7 @@ public class StageData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerPrefab);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				return new GameObject(intPtr2);
 			}
